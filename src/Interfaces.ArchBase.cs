@@ -8,6 +8,25 @@ namespace Autodesk.AEC.Interop.ArchBase
     using System.Runtime.InteropServices;
 
     /// <summary>
+    /// A cleanup group, as IAecCleanupGroups.Item and Add return it. Callers subscribe to its
+    /// Modified notifications through IAcadObjectEvents_Event. No GUID is known for it, so it is
+    /// not ComImport.
+    /// </summary>
+    public interface AecCleanupGroup : IAcadObjectEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// ComEventInterface is what leads the runtime from a COM object to the provider that
+    /// connects its handlers to the IAcadObjectEvents connection point.
+    /// </summary>
+    [ComEventInterface(typeof(IAcadObjectEvents), typeof(IAcadObjectEvents_EventProvider)), ComVisible(false)]
+    public interface IAcadObjectEvents_Event
+    {
+        event IAcadObjectEvents_ModifiedEventHandler Modified;
+    }
+
+    /// <summary>
     /// ComImport means only the COM object implements this interface. Calls go through vtable slots
     /// in declaration order, so members must not be reordered, added or removed.
     /// </summary>

@@ -152,5 +152,50 @@ namespace Autodesk.AEC.Interop.ArchBase
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        event IAcadObjectEvents_ModifiedEventHandler IAcadObjectEvents_Event.Modified
+        {
+            add
+            {
+                this.add_Modified(value);
+            }
+            remove
+            {
+                this.remove_Modified(value);
+            }
+        }
+
+        /// <summary>
+        /// Called by Dispose. Disconnects every sink still advised and releases the connection
+        /// point.
+        /// </summary>
+        public void Finalize()
+        {
+            int count;
+            int index;
+            IAcadObjectEvents_SinkHelper helper;
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    count = this.m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
+                    {
+                        helper = (IAcadObjectEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
     }
 }
