@@ -20,13 +20,13 @@ namespace Autodesk.AEC.Interop.ArchBase
         /// </summary>
         public int m_dwCookie;
 
-        public void Modified(Autodesk.AutoCAD.Interop.Common.AcadObject A_1)
+        public void Modified(Autodesk.AutoCAD.Interop.Common.AcadObject pObject)
         {
             // The sink is advised before its delegate is set, so a call that arrives in between
             // finds null and is ignored.
             if (this.m_ModifiedDelegate != null)
             {
-                this.m_ModifiedDelegate(A_1);
+                this.m_ModifiedDelegate(pObject);
             }
         }
 
@@ -59,10 +59,10 @@ namespace Autodesk.AEC.Interop.ArchBase
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_Modified(IAcadObjectEvents_ModifiedEventHandler A_1)
+        public void add_Modified(IAcadObjectEvents_ModifiedEventHandler handler)
         {
             IAcadObjectEvents_SinkHelper helper;
-            int num2;
+            int cookie;
             bool lockTaken = false;
             try
             {
@@ -73,12 +73,11 @@ namespace Autodesk.AEC.Interop.ArchBase
                     this.Init();
                 }
                 helper = new IAcadObjectEvents_SinkHelper();
-                num2 = 0;
                 // If Advise throws, the helper is never added to the list, so no sink is left
                 // behind to unadvise.
-                this.m_ConnectionPoint.Advise(helper, out num2);
-                helper.m_dwCookie = num2;
-                helper.m_ModifiedDelegate = (IAcadObjectEvents_ModifiedEventHandler) Delegate.Combine(helper.m_ModifiedDelegate, A_1);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ModifiedDelegate = (IAcadObjectEvents_ModifiedEventHandler) Delegate.Combine(helper.m_ModifiedDelegate, handler);
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -90,7 +89,7 @@ namespace Autodesk.AEC.Interop.ArchBase
             }
         }
 
-        public void remove_Modified(IAcadObjectEvents_ModifiedEventHandler A_1)
+        public void remove_Modified(IAcadObjectEvents_ModifiedEventHandler handler)
         {
             int count;
             int index;
@@ -112,7 +111,7 @@ namespace Autodesk.AEC.Interop.ArchBase
                             helper = (IAcadObjectEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Each helper holds exactly one handler, and only the first match is
                             // removed, so a handler added twice needs two removals.
-                            if ((helper.m_ModifiedDelegate != null) && helper.m_ModifiedDelegate.Equals(A_1))
+                            if ((helper.m_ModifiedDelegate != null) && helper.m_ModifiedDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -142,9 +141,9 @@ namespace Autodesk.AEC.Interop.ArchBase
             }
         }
 
-        public IAcadObjectEvents_EventProvider(object A_1)
+        public IAcadObjectEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) A_1, false);
+            this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer, false);
         }
 
         public void Dispose()
