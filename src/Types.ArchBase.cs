@@ -39,11 +39,8 @@ namespace Autodesk.AEC.Interop.ArchBase
         aecDoorTypeSlidingDouble = 13,
         aecDoorTypeSlidingTriple = 14,
         aecDoorTypeOverhead = 15,
-        /// <summary>
-        /// 0x10 and 0x11 are 16 and 17, continuing the run after Overhead = 15.
-        /// </summary>
-        aecDoorTypeRevolving = 0x10,
-        aecDoorTypePassThrough = 0x11
+        aecDoorTypeRevolving = 16,
+        aecDoorTypePassThrough = 17
     }
 
     [Guid("E8CDD30E-BF69-431B-9153-1FF0DEF8F613")]
